@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Revit.Addon.RevitDBLink.CS
 {
-    public class TableInfoSet : Dictionary<string, TableInfo>
+    public partial class TableInfoSet : Dictionary<string, TableInfo>
     {
         List<string> m_customTableIds;
 

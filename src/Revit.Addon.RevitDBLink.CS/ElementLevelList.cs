@@ -1,0 +1,9 @@
+namespace Revit.Addon.RevitDBLink.CS
+{
+    /// <summary>
+    /// The elements and their levels.
+    /// </summary>
+    public class ElementLevelList : APIObjectList
+    {
+    }
+}
