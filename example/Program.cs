@@ -14,7 +14,7 @@ using Revit.Addon.RevitDBLink.CS;
 
 namespace RevitDBLink.Example
 {
-    static class Program
+    public static class Program
     {
         static readonly Dictionary<string, ForgeTypeId> Specs = new Dictionary<string, ForgeTypeId>
         {
@@ -23,7 +23,7 @@ namespace RevitDBLink.Example
         };
 
         [STAThread]
-        static int Main(string[] args)
+        public static int Main(string[] args)
         {
             List<string> files = args.Where(arg => arg.Split(':').Length != 4).ToList();
             Document document = new Document(files.Count > 0 ? Path.GetFileNameWithoutExtension(files[0]) : "Untitled");
