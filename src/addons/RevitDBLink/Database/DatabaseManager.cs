@@ -17,7 +17,7 @@ namespace Revit.Addon.RevitDBLink.CS
         public static bool isExcelExport;
 
         /// <summary>The current driver.</summary>
-        public static IDatabaseDriver Driver { get; private set; }
+        static IDatabaseDriver Driver { get; set; }
 
         /// <summary>Makes a driver of the type the current one; null where its engine cannot load.</summary>
         public static IDatabaseDriver CreateDriver(DatabaseType type)

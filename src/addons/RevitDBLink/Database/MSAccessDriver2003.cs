@@ -833,7 +833,7 @@ namespace Revit.Addon.RevitDBLink.CS
                return true;
             }
 
-            Log.WriteError("Database comparison failed! ExitCode:", proc.ExitCode);
+            Log.WriteError("Database comparison failed! ExitCode: {0}", proc.ExitCode);
             return false;
          }
 

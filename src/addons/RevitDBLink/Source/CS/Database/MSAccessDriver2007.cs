@@ -717,7 +717,7 @@ namespace Revit.Addon.RevitDBLink.CS
                     }
                     else
                     {
-                        Log.WriteError("Database comparison failed! ExitCode:", process.ExitCode);
+                        Log.WriteError("Database comparison failed! ExitCode: {0}", process.ExitCode);
                         return false;
                     }
                 }
