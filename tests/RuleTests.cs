@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
 using Revit.Addon.RevitDBLink.CS;
 using Xunit;
 using static RevitDBLink.Tests.Host;
@@ -52,6 +53,15 @@ namespace RevitDBLink.Tests
 
             Assert.Equal(new[] { "A" }, CustomColumns(tableInfoSet, "TabN_OST_Doors_SYMBOL"));
             Assert.Equal(new[] { "B" }, CustomColumns(tableInfoSet, "TabN_OST_Doors_INSTANCE"));
+        }
+
+        [Fact]
+        public void EachTableKeepsTheObjectsThatFillIt()
+        {
+            TableInfoSet tableInfoSet = Describe();
+
+            Assert.IsType<CategoriesList>(tableInfoSet["TabN_CST_Categories"].ObjectList);
+            Assert.Equal(typeof(StructuralInstanceUsage), ((EnumeratorList)tableInfoSet["TabN_CST_StructuralUsageEnum"].ObjectList).EnumType);
         }
 
         [Theory]

@@ -9,6 +9,9 @@ namespace Revit.Addon.RevitDBLink.CS
     {
         public EnumeratorList(Type enumType)
         {
+            EnumType = enumType;
         }
+
+        public Type EnumType { get; }
     }
 }

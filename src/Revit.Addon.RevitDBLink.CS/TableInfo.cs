@@ -15,12 +15,16 @@ namespace Revit.Addon.RevitDBLink.CS
         public TableInfo(string tableId, APIObjectList objectList)
         {
             TableId = tableId;
+            ObjectList = objectList;
         }
 
         public string TableId { get; }
 
         /// <summary>The table's name in the database, from the resources; null where it has none.</summary>
         public string Name => RDBResource.GetString(TableId);
+
+        /// <summary>The Revit objects that fill the table.</summary>
+        public APIObjectList ObjectList { get; }
 
         /// <summary>Column ids of the primary key.</summary>
         public List<string> PrimaryKeys { get; } = new List<string>();
