@@ -57,7 +57,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ID_PARAM, DataType.INTEGER)
 			.WithPrimaryKey(BuiltInParameter.ID_PARAM);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2006114)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_DesignOptions))
 			.WithColumn((BuiltInParameter)(-1133603), DataType.INTEGER)
 			.WithDisplayColumn((BuiltInParameter)(-1133602), DataType.TEXT);
 
@@ -112,11 +112,11 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1002551), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1002550), DataType.INTEGER);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2000112)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_Phases))
 			.WithColumn((BuiltInParameter)(-1012111), DataType.INTEGER)
 			.WithDisplayColumn((BuiltInParameter)(-1012110), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003101)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_ProjectInformation))
 			.WithColumn((BuiltInParameter)(-1006321), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1006320), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1006319), DataType.TEXT)
@@ -128,7 +128,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1114123), DataType.DOUBLE)
 			.WithColumn((BuiltInParameter)(-1114122), DataType.DOUBLE);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005203)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_AreaLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -178,7 +178,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1140065), DataType.DOUBLE)
 			.WithForeignKey((BuiltInParameter)(-1140067), "TabN_CST_LoadClassificationTypeEnum", "ColN_CST_EnumIndex");
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2006112)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_DesignOptionSets))
 			.WithColumn((BuiltInParameter)(-1133601), DataType.INTEGER)
 			.WithDisplayColumn((BuiltInParameter)(-1133600), DataType.TEXT)
 			.WithForeignKey((BuiltInParameter)(-1133601), "TabN_OST_DesignOptions_INSTANCE", BuiltInParameter.ID_PARAM);
@@ -205,7 +205,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_DuctAccessory));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_DuctFitting));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008015)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_DuctSystem))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1002000), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1140327), DataType.INTEGER)
@@ -229,7 +229,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1140021), DataType.TEXT)
 			.WithForeignKey((BuiltInParameter)(-1140022), "TabN_CST_NeutralModeEnum", "ColN_CST_EnumIndex");
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008037)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_ElectricalCircuit))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1140104), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1140103), DataType.TEXT)
@@ -292,7 +292,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_Furniture));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_GenericModel));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005207)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_InternalAreaLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -312,7 +312,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1015005), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1015000), DataType.INTEGER);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005206)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_InternalLineLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -336,7 +336,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1015003), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1015000), DataType.INTEGER);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005205)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_InternalPointLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -391,7 +391,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1010501), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1010500), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005202)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_LineLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -427,7 +427,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1140201), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1140200), DataType.INTEGER);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008043)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_PipingSystem))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1140327), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1140326), DataType.TEXT)
@@ -449,7 +449,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1010705), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1010704), DataType.INTEGER);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2005201)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_PointLoads))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1015084), DataType.TEXT)
@@ -465,7 +465,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1015005), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1015000), DataType.INTEGER);
 
-		Register(new SymbolTableInfoWithDefaults((BuiltInCategory)(-2003000)));
+		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_ProfileFamilies));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_SiteProperty));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_StairsRailing));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_Ramps));
@@ -489,11 +489,11 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_StructuralColumns));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_StructuralFoundation));
-		Register(new SymbolTableInfoWithDefaults((BuiltInCategory)(-2009600)));
+		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_Truss));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_StructuralFraming));
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_StructuralStiffener));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008101)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_SwitchSystem))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1140110), DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT);
@@ -727,7 +727,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1150432), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1150434), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008160)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_PlaceHolderDucts))
 			.With(Symbol, "TabN_OST_DuctCurves_SYMBOL")
 			.With(Phases)
 			.With(DesignOption)
@@ -1066,7 +1066,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT)
 			.WithForeignKey((BuiltInParameter)(-1140209), "TabN_CST_PipeFlowStateEnum", "ColN_CST_EnumIndex");
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008161)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_PlaceHolderPipes))
 			.With(Symbol, "TabN_OST_PipeCurves_SYMBOL")
 			.With(Phases)
 			.With(DesignOption)
@@ -1614,9 +1614,9 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithForeignKey("ColN_CST_DoorId", "TabN_OST_Doors_INSTANCE", BuiltInParameter.ID_PARAM)
 			.WithForeignKey("ColN_CST_WallId", "TabN_OST_Walls_INSTANCE", BuiltInParameter.ID_PARAM);
 
-		Register(new SymbolTableInfoWithDefaults((BuiltInCategory)(-2008106)));
+		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_Fluids));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008107)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_HVAC_Zones))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1114343), DataType.DOUBLE)
 			.WithColumn((BuiltInParameter)(-1114342), DataType.DOUBLE)
@@ -1660,7 +1660,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 
 		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_PipeSchedules));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008106)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_Fluids))
 			.With(Symbol, "TabN_OST_Fluids_SYMBOL")
 			.With(Phases)
 			.With(DesignOption)
@@ -1746,7 +1746,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008121)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_HVAC_Load_Schedules))
 			.WithColumn((BuiltInParameter)(-1013201), DataType.INTEGER)
 			.WithForeignKey((BuiltInParameter)(-1013201), "TabN_OST_DesignOptions_INSTANCE", BuiltInParameter.ID_PARAM);
 
@@ -1759,10 +1759,10 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008120)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_HVAC_Load_Building_Types))
 			.With(DesignOption);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008119)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_HVAC_Load_Space_Types))
 			.With(DesignOption);
 
 		RegisterCustom(new TableInfo("TabN_CST_SpaceAssociations", new SpaceAssociationsList()))
@@ -1883,14 +1883,14 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.CURVE_ELEM_LENGTH, DataType.DOUBLE)
 			.WithColumn((BuiltInParameter)(-1114240), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008142)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_ElectricalDemandFactorDefinitions))
 			.With(DesignOption);
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008148)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_ParamElemElectricalLoadClassification))
 			.With(DesignOption);
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008143)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_ElectricalLoadClassifications))
 			.With(DesignOption);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003403)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassFloor))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012098), DataType.INTEGER)
@@ -1911,14 +1911,14 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008145)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_BranchPanelScheduleTemplates))
 			.With(DesignOption);
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008147)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_DataPanelScheduleTemplates))
 			.With(DesignOption);
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008146)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_SwitchboardScheduleTemplates))
 			.With(DesignOption);
 
-		Register(new SymbolTableInfoWithDefaults((BuiltInCategory)(-2009014)))
+		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_CoverType))
 			.WithColumn((BuiltInParameter)(-1013434), DataType.DOUBLE)
 			.WithDisplayColumn((BuiltInParameter)(-1013433), DataType.TEXT);
 
@@ -1957,7 +1957,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 		Register(new TableInfo("TabN_OST_Casework_OST_Walls", new CaseworkOnWallList()))
 			.With(FromToSetup, "TabN_OST_Casework_INSTANCE", "TabN_OST_Walls_INSTANCE");
 
-		Register(new SymbolTableInfo((BuiltInCategory)(-2008015)))
+		Register(new SymbolTableInfo(BuiltInCategory.OST_DuctSystem))
 			.WithColumn(BuiltInParameter.ID_PARAM, DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1150411), DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1140332), DataType.TEXT)
@@ -1967,7 +1967,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1010103), DataType.TEXT)
 			.WithPrimaryKey(BuiltInParameter.ID_PARAM);
 
-		Register(new SymbolTableInfo((BuiltInCategory)(-2008043)))
+		Register(new SymbolTableInfo(BuiltInCategory.OST_PipingSystem))
 			.WithColumn(BuiltInParameter.ID_PARAM, DataType.INTEGER)
 			.WithColumn((BuiltInParameter)(-1140332), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1010103), DataType.TEXT)
@@ -1986,7 +1986,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1010104), DataType.TEXT)
 			.WithPrimaryKey(BuiltInParameter.ID_PARAM);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003413)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassExteriorWall))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012045), DataType.INTEGER)
@@ -2005,7 +2005,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1012016), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1012013), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003412)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassInteriorWall))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012033), DataType.DOUBLE)
@@ -2017,7 +2017,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1012016), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1012013), DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003417)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassOpening))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012037), DataType.DOUBLE)
@@ -2031,7 +2031,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003416)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassSkylights))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012036), DataType.DOUBLE)
@@ -2045,7 +2045,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003415)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassGlazing))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012035), DataType.DOUBLE)
@@ -2059,7 +2059,7 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS, DataType.TEXT)
 			.WithColumn(BuiltInParameter.ALL_MODEL_MARK, DataType.TEXT);
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2003414)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_MassRoof))
 			.With(Phases)
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1012045), DataType.INTEGER)
@@ -2166,9 +2166,9 @@ public partial class TableInfoSet : Dictionary<string, TableInfo>
 			.WithColumn((BuiltInParameter)(-1005170), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1005107), DataType.INTEGER);
 
-		Register(new SymbolTableInfoWithDefaults((BuiltInCategory)(-2008165)));
+		Register(new SymbolTableInfoWithDefaults(BuiltInCategory.OST_DivisionProfile));
 
-		Register(new InstanceTableInfo((BuiltInCategory)(-2008163)))
+		Register(new InstanceTableInfo(BuiltInCategory.OST_PipeSegments))
 			.With(DesignOption)
 			.WithColumn((BuiltInParameter)(-1140279), DataType.TEXT)
 			.WithColumn((BuiltInParameter)(-1140278), DataType.TEXT)
