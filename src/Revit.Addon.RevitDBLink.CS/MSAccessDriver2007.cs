@@ -386,8 +386,8 @@ namespace Revit.Addon.RevitDBLink.CS
                             IndexFields pkFields = (IndexFields)idx.Fields;
                             for (int i = 0; i < table.PrimaryKeys.Count; i++)
                             {
-                                string pkName2 = table[table.PrimaryKeys[i]].Name;
-                                pkFields.Append(idx.CreateField(pkName2));
+                                string fieldName = table[table.PrimaryKeys[i]].Name;
+                                pkFields.Append(idx.CreateField(fieldName));
                             }
                             td.Indexes.Append(idx);
                         }
@@ -474,13 +474,13 @@ namespace Revit.Addon.RevitDBLink.CS
                             Field field = fields[GetFieldMapKey(key.ColumnName)];
                             string sqlDisplay = String.Format("select [{0}], [{1}] from [{2}]", key.RefColumnName, refTable.DisplayColumnName, key.RefTableName);
                             Dictionary<string, Property> propertyMap = GetProperties(field);
-                            SetProperty(field, propertyMap, "DisplayControl", 110, 3); //Create Value List
-                            SetProperty(field, propertyMap, "RowSourceType", "Table/Query", 10);
-                            SetProperty(field, propertyMap, "RowSource", sqlDisplay, 12);
-                            SetProperty(field, propertyMap, "BoundColumn", 1, 3); //Get X in ("X", "Y"),ignore "Y"
-                            SetProperty(field, propertyMap, "ColumnCount", 2, 3); //Show 2 columns
-                            SetProperty(field, propertyMap, "ColumnHeads", false, 1); //Not use header          
-                            SetProperty(field, propertyMap, "ColumnWidths", "0;1440", 10); //Set width to 2 columns
+                            SetProperty(field, propertyMap, "DisplayControl", 110, (short)DataTypeEnum.dbInteger); //Create Value List
+                            SetProperty(field, propertyMap, "RowSourceType", "Table/Query", (short)DataTypeEnum.dbText);
+                            SetProperty(field, propertyMap, "RowSource", sqlDisplay, (short)DataTypeEnum.dbMemo);
+                            SetProperty(field, propertyMap, "BoundColumn", 1, (short)DataTypeEnum.dbInteger); //Get X in ("X", "Y"),ignore "Y"
+                            SetProperty(field, propertyMap, "ColumnCount", 2, (short)DataTypeEnum.dbInteger); //Show 2 columns
+                            SetProperty(field, propertyMap, "ColumnHeads", false, (short)DataTypeEnum.dbBoolean); //Not use header          
+                            SetProperty(field, propertyMap, "ColumnWidths", "0;1440", (short)DataTypeEnum.dbText); //Set width to 2 columns
                         }
                         ProgressStep();
                     }
@@ -648,8 +648,7 @@ namespace Revit.Addon.RevitDBLink.CS
         /// <returns></returns>
         public System.Data.Common.DbCommand CreateCommand()
         {
-            System.Data.Common.DbCommand cmd = m_Connection.CreateCommand();
-            return cmd;
+            return m_Connection.CreateCommand();
         }
 
         /// <summary>
@@ -659,8 +658,7 @@ namespace Revit.Addon.RevitDBLink.CS
         /// <returns></returns>
         public System.Data.Common.DbDataAdapter CreateAdapter(DbCommand cmd)
         {
-            DbDataAdapter da = new OleDbDataAdapter((OleDbCommand)cmd);
-            return da;
+            return new OleDbDataAdapter((OleDbCommand)cmd);
         }
 
         public System.Data.Common.DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter)
