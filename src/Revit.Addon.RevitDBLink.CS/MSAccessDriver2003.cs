@@ -513,7 +513,7 @@ namespace Revit.Addon.RevitDBLink.CS
                   }
 
                   TableDef refTableDef = existingTableDefs[fk.RefTableName];
-                  TableInfo refTableInfo = (TableInfo)tableinfoset[fk.RefTableId];
+                  TableInfo refTableInfo = tableinfoset[fk.RefTableId];
 
                   String relationName = String.Format("FK_{0}_{1}", ti.Name, fk.ColumnName);
 
@@ -707,7 +707,7 @@ namespace Revit.Addon.RevitDBLink.CS
          this.m_Connection = new OleDbConnection(strConnString);
 
          Log.WriteLine("ODBCDriver Opened");
-         Log.WriteLine("Conn String = " + strConnString.ToString());
+         Log.WriteLine("Conn String = " + strConnString);
          try
          {
             m_Connection.Open();
@@ -769,8 +769,7 @@ namespace Revit.Addon.RevitDBLink.CS
       /// <returns></returns>
       public DbDataAdapter CreateAdapter(DbCommand cmd)
       {
-         DbDataAdapter adapter = new OleDbDataAdapter((OleDbCommand)cmd);
-         return adapter;
+         return new OleDbDataAdapter((OleDbCommand)cmd);
       }
 
       /// <summary>

@@ -32,10 +32,8 @@ namespace Revit.Addon.RevitDBLink.CS
             Autodesk.Revit.DB.BindingMap bindingMap = revitDocument.ParameterBindings;
             Autodesk.Revit.DB.DefinitionBindingMapIterator it = bindingMap.ForwardIterator();
             it.Reset();
-            int count = -1;
             while (it.MoveNext())
             {
-                count++;
                 Autodesk.Revit.DB.ElementBinding elementBinding = it.Current as Autodesk.Revit.DB.ElementBinding;
                 if (elementBinding != null)
                 {
