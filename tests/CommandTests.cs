@@ -9,7 +9,7 @@ using static RevitDBLink.Tests.Host;
 namespace RevitDBLink.Tests
 {
     /// <summary>
-    /// One test a job, through the add-in command as the example host calls it.
+    /// What the add-in command does, tested through the command as the example host calls it.
     /// </summary>
     public class CommandTests
     {

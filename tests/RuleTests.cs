@@ -9,7 +9,7 @@ using static RevitDBLink.Tests.Host;
 namespace RevitDBLink.Tests
 {
     /// <summary>
-    /// The rules that the jobs rest on.
+    /// The rules that the add-in command rests on.
     /// </summary>
     public class RuleTests
     {
