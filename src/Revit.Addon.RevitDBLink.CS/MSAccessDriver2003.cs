@@ -512,7 +512,6 @@ namespace Revit.Addon.RevitDBLink.CS
                      continue;
                   }
 
-                  TableDef refTableDef = existingTableDefs[fk.RefTableName];
                   TableInfo refTableInfo = tableinfoset[fk.RefTableId];
 
                   String relationName = String.Format("FK_{0}_{1}", ti.Name, fk.ColumnName);

@@ -341,7 +341,7 @@ namespace Revit.Addon.RevitDBLink.CS
 
                 Log.WriteLine("Create TableDef ...");
                 Log.Indent();
-                Dictionary<string, TableDef> exists = GetTables(db);
+                Dictionary<string, TableDef> existingTableDefs = GetTables(db);
                 foreach (TableInfo table in tableinfoset.Values)
                 {
                     if (Command.ConfigFile.Debug)
@@ -356,7 +356,7 @@ namespace Revit.Addon.RevitDBLink.CS
                     }
                     TableDef td;
                     bool bAddTd = false;
-                    if (!exists.TryGetValue(table.Name, out td))
+                    if (!existingTableDefs.TryGetValue(table.Name, out td))
                     {
                         td = db.CreateTableDef(table.Name);
                         bAddTd = true;
@@ -407,7 +407,7 @@ namespace Revit.Addon.RevitDBLink.CS
                         try
                         {
                             db.TableDefs.Append(td);
-                            exists.Add(table.Name, td);
+                            existingTableDefs.Add(table.Name, td);
                         }
                         catch (Exception e) //if it has been appended, exception will throw
                         {
@@ -426,12 +426,12 @@ namespace Revit.Addon.RevitDBLink.CS
                 Dictionary<string, Relation> relations = GetRelations(db);
                 foreach (TableInfo table in tableinfoset.Values)
                 {
-                    if (!exists.ContainsKey(table.Name))
+                    if (!existingTableDefs.ContainsKey(table.Name))
                     {
                         Log.WriteWarning("Table def not found: {0}", table);
                         continue;
                     }
-                    TableDef td = exists[table.Name];
+                    TableDef td = existingTableDefs[table.Name];
                     Dictionary<string, Field> fields = GetFields(td);
                     foreach (ForeignKey key in table.ForeignKeys)
                     {
@@ -442,12 +442,11 @@ namespace Revit.Addon.RevitDBLink.CS
                             Log.WriteLine("REF KEY: [{0}]({1}) [{2}]({3})", key.RefTableName, key.RefTableId, key.RefColumnName, key.RefColumnId);
                         }
 
-                        if (!exists.ContainsKey(key.RefTableName))
+                        if (!existingTableDefs.ContainsKey(key.RefTableName))
                         {
                             Log.WriteWarning("Reference table '{0}' of table '{1}' not found", key.RefTableName, table.Name);
                             continue;
                         }
-                        TableDef refTd = exists[key.RefTableName];
                         TableInfo refTable = tableinfoset[key.RefTableId];
 
                         string relationKey = string.Format("FK_{0}_{1}", table.Name, key.ColumnName);
@@ -559,11 +558,11 @@ namespace Revit.Addon.RevitDBLink.CS
                 return false; //It seems this step will never fail, when the file is not found, ofcourse I've checked.
             }
 
-            Dictionary<string, TableDef> exists = GetTables(db);
+            Dictionary<string, TableDef> existingTableDefs = GetTables(db);
             foreach (TableInfo table in tableinfoset.Values)
             {
                 TableDef td;
-                if (exists.TryGetValue(table.Name, out td))
+                if (existingTableDefs.TryGetValue(table.Name, out td))
                 {
                     countTableFound++;
                     bool bCustomTable = table is InstanceTableInfo || table is SymbolTableInfo; //custom table may not have custom columns , since only schedule has ...
