@@ -34,7 +34,8 @@ namespace RevitDBLink.Tests
             Assert.True(driver.IsValidColumnName("Fire Rating"));
             Assert.False(driver.IsValidColumnName(" Rating"));
             Assert.False(driver.IsValidColumnName("[Rating"));
-            Assert.False(driver.IsValidColumnName("a"));
+            Assert.False(driver.IsValidColumnName("Fire.Rating"));
+            Assert.True(driver.IsValidColumnName("a"));
             Assert.False(driver.IsValidColumnName(new string('a', 65)));
         }
 

@@ -138,7 +138,7 @@ namespace Revit.Addon.RevitDBLink.CS
          Regex reg = null;
          if (columnName.Length > 64) return false;
 
-         reg = new Regex(@"^[^ \.!`\[\]]+[^\.!`\[\]]");
+         reg = new Regex(@"^[^ \.!`\[\]][^\.!`\[\]]*$");
          return reg.Match(columnName).Success;
       }
 

@@ -109,7 +109,7 @@ namespace Revit.Addon.RevitDBLink.CS
             {
                 return false;
             }
-            re = new Regex(@"^[^ \.!`\[\]]+[^\.!`\[\]]");//more than 2 characters
+            re = new Regex(@"^[^ \.!`\[\]][^\.!`\[\]]*$");//no space first, no . ! ` [ ] at all
             return re.Match(columnName).Success;
         }
 
