@@ -665,11 +665,13 @@ namespace Revit.Addon.RevitDBLink.CS
                      {
                         Log.WriteWarning("Column '{0}' can't be added for table '{1}'", ci.Name, ti);
                         Log.WriteWarning(ex.ToString());
+                        db.Close();
                         return false;
                      }
                   }
 
                   Log.WriteWarning("Column '{0}' is not found in table '{1}'", ci.Name, ti);
+                  db.Close();
                   return false;
                }
             }

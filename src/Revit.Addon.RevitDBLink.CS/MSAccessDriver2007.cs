@@ -585,10 +585,12 @@ namespace Revit.Addon.RevitDBLink.CS
                                 {
                                     Log.WriteWarning("Column '{0}' can't be added for table '{1}'", column.Name, table);
                                     Log.WriteWarning(e.ToString());
+                                    db.Close();
                                     return false;
                                 }
                             }
                             Log.WriteWarning("Column '{0}' is not found in table '{1}'", column.Name, table);
+                            db.Close();
                             return false;
                         }
                     }
