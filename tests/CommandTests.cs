@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using dao;
@@ -99,8 +101,21 @@ namespace RevitDBLink.Tests
             IDatabaseDriver driver = DatabaseManager.CreateDriver(DatabaseManager.DatabaseType.MSAccess2007);
             driver.SetDatabase(file);
             string value = null;
-
-            Assert.False(driver.RetrieveValue("select [Version] from [RevitDBLinkInfo]", ref value));
+            StringWriter log = new StringWriter();
+            TextWriterTraceListener listener = new TextWriterTraceListener(log);
+            Trace.Listeners.Add(listener);
+            try
+            {
+                // An empty result and a failed query both answer false; only the failure is logged.
+                Assert.False(driver.RetrieveValue("select [Version] from [RevitDBLinkInfo]", ref value));
+                Assert.Equal(string.Empty, log.ToString());
+                Assert.False(driver.RetrieveValue("select [Version] from [NoSuchTable]", ref value));
+                Assert.Contains("NoSuchTable", log.ToString());
+            }
+            finally
+            {
+                Trace.Listeners.Remove(listener);
+            }
 
             // The stand-in keeps the database in SQLite: put a row where the data export would.
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))

@@ -245,9 +245,9 @@ namespace Revit.Addon.RevitDBLink.CS
                ret = true;
             }
          }
-         catch (Exception)
+         catch (Exception ex)
          {
-
+            Log.WriteWarning(ex.ToString());
          }
          finally
          {

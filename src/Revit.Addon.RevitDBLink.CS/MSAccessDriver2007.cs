@@ -196,7 +196,7 @@ namespace Revit.Addon.RevitDBLink.CS
                     success = true;
                 }
             }
-            catch (Exception) { }
+            catch (Exception e) { Log.WriteWarning(e.ToString()); }
             finally
             {
                 if (rs != null)
