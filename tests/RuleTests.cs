@@ -110,6 +110,22 @@ namespace RevitDBLink.Tests
             Assert.Equal("Table name is not found for 'TabN_Unnamed'", errorMessage);
         }
 
+        [Theory]
+        [InlineData(DatabaseManager.DatabaseType.MSAccess)]
+        [InlineData(DatabaseManager.DatabaseType.MSAccess2007)]
+        public void CreateDatabaseFailsWhenATableCannotBeAppended(DatabaseManager.DatabaseType type)
+        {
+            IDatabaseDriver driver = DatabaseManager.CreateDriver(type);
+            driver.SetDatabase(NewFile());
+            TableInfoSet tableInfoSet = Describe();
+            tableInfoSet["TabN_CST_RevitDBLinkInfo"].Clear();
+            tableInfoSet["TabN_CST_RevitDBLinkInfo"].PrimaryKeys.Clear();
+
+            string errorMessage;
+            Assert.False(driver.CreateDatabase(tableInfoSet, out errorMessage));
+            Assert.Equal("No field defined: cannot append TableDef 'RevitDBLinkInfo'.", errorMessage);
+        }
+
         [Fact]
         public void GetDataTypeMapsIntegersAndYesNoToIntegerMeasuresToDoubleAndTheRestToText()
         {

@@ -470,6 +470,7 @@ namespace Revit.Addon.RevitDBLink.CS
                   {
                      Log.WriteWarning("Append TableDef '{0}' to database", ti);
                      Log.WriteWarning(ex.ToString());
+                     throw;
                   }
                }
 

@@ -413,6 +413,7 @@ namespace Revit.Addon.RevitDBLink.CS
                         {
                             Log.WriteWarning("Append TableDef '{0}' to database", table);
                             Log.WriteWarning(e.ToString());
+                            throw;
                         }
                     }
                     ProgressStep();
