@@ -73,8 +73,10 @@ namespace Revit.Addon.RevitDBLink.CS
                     {
                         forgeTypeId = it.Key.GetDataType();
                     }
-                    catch
+                    catch (System.Exception ex)
                     {
+                        Log.WriteWarning("Parameter will be ignored [" + strSourceParName + "]");
+                        Log.WriteWarning(ex.ToString());
                         continue;
                     }
 
